@@ -1,0 +1,65 @@
+namespace LansaNex
+{
+    /// <summary>
+    /// Returns totals amounts paid by the different payment types in fiscal receipts issued for the day to the moment of the command in the currency set in the command body. Only the first 12 of the payment types are available.
+    /// </summary>
+    public class DailyRARes
+    {
+        /// <summary>
+        /// Sum of all fiscal receipts for the day for pay type 0. The default name of this pay type is PAID IN CASH
+        /// </summary>
+        public decimal AmountPayment0 { get; set; }
+        /// <summary>
+        /// Sum of all fiscal receipts for the day for pay type 1. The default name of this pay type is TOTAL
+        /// </summary>
+        public decimal AmountPayment1 { get; set; }
+        /// <summary>
+        /// Sum of all fiscal receipts for the day for pay type 2. The default name of this pay type is PAID IN CURRENCY
+        /// </summary>
+        public decimal AmountPayment2 { get; set; }
+        /// <summary>
+        /// Sum of all fiscal receipts for the day for pay type 3. The default name of this pay type is PAID WITH CARD
+        /// </summary>
+        public decimal AmountPayment3 { get; set; }
+        /// <summary>
+        /// Sum of all fiscal receipts for the day for pay type 4. The default name of this pay type is DIFF
+        /// </summary>
+        public decimal AmountPayment4 { get; set; }
+        /// <summary>
+        /// Sum of all fiscal receipts for the day for pay type 5. The default name is AVANS
+        /// </summary>
+        public decimal AmountPayment5 { get; set; }
+        /// <summary>
+        /// Sum of all fiscal receipts for the day for pay type 6. The default name is KREDIT
+        /// </summary>
+        public decimal AmountPayment6 { get; set; }
+        /// <summary>
+        /// Sum of all fiscal receipts for the day for pay type 7. The default name is PACKAGE
+        /// </summary>
+        public decimal AmountPayment7 { get; set; }
+        /// <summary>
+        /// Sum of all fiscal receipts for the day for pay type 8. The default name is OTHER
+        /// </summary>
+        public decimal AmountPayment8 { get; set; }
+        /// <summary>
+        /// Sum of all fiscal receipts for the day for pay type 9. The default name is ISTORIYA
+        /// </summary>
+        public decimal AmountPayment9 { get; set; }
+        /// <summary>
+        /// Sum of all fiscal receipts for the day for pay type 10. The default name is UKREPLENIE
+        /// </summary>
+        public decimal AmountPayment10 { get; set; }
+        /// <summary>
+        /// Sum of all fiscal receipts for the day for pay type 11. The default name is BANK FISH
+        /// </summary>
+        public decimal AmountPayment11 { get; set; }
+        /// <summary>
+        /// Number of all fiscal receipts for the day 
+        /// </summary>
+        public decimal RANum { get; set; }
+        /// <summary>
+        /// Total sum of all fiscal receipts
+        /// </summary>
+        public decimal SumAllPayment { get; set; }
+    }
+}

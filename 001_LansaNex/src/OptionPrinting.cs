@@ -1,0 +1,11 @@
+namespace LansaNex
+{
+	/// <summary>
+	/// Explicit values; the declared order of members has no effect.
+	/// </summary>
+	public enum OptionPrinting
+	{
+		No=48,
+		Yes=49
+	}
+}
