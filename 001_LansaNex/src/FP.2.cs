@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Xml.Linq;
 
 namespace LansaNex {
@@ -8,6 +9,13 @@ public partial class FP : FPcore {
 /// time is what gets parsed and sent.
 /// </summary>
 public string devs;
+
+/// <summary>
+/// devs comes from Defs.xml beside the program.
+/// </summary>
+public FP() {
+    devs = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(FP).Assembly.Location), "Defs.xml"));
+}
 
 /// <summary>
 /// Each wrapper sends one named command through Do and, where a value is expected, converts the

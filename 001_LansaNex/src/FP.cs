@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Resources;
+using LansaNex.Defs;
 
 namespace LansaNex{
 public partial class FP : FPcore

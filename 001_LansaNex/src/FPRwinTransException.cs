@@ -18,6 +18,10 @@ public class FPRwinTransException : Exception
         this.inner_ex = inner_ex;
     }
 
+    public FPRwinTransException(ErrorType err_type, string msg)
+        : this(err_type, msg, null) {
+    }
+
     /// <summary>
     /// Builds the text as code number, code name, own message, then inner message; the inner part
     /// is empty when there is none.

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System;
 using System.Xml.Serialization;
 
-namespace LansaNex {
+namespace LansaNex.Defs {
 /// <summary>
 /// Twelve payment types, numbered 0 to 11. The per-payment amount classes below have one field for
 /// each.

@@ -266,7 +266,7 @@ namespace LANTEZALabFPRwin
                                 var sum = new decimal();
                                 // In a non-fiscal receipt no subtotal is read, so sum stays 0.
                                 if (!openNonFiscal)
-                                    sum = _fp.Subtotal(OptionPrinting.No, OptionDisplay.No);
+                                    sum = _fp.Subtotal(OptionPrinting.No, OptionDisplay.No, null, null);
                                 // total is never null here, because GetTotalCmd throws rather than
                                 // returning null.
                                 if (total != null && sum != 0)
@@ -281,7 +281,7 @@ namespace LANTEZALabFPRwin
                             case "Q"://Payment 
                                 var payment = getPaymentCmd(textLines[i], cmdName);
                                 var paym = payment.DecPoint == "2" ? str2dec(payment.Price) / 100 : str2dec(payment.Price);
-                                _fp.Payment(getPayType(payment.Type), OptionChange.With_Change, paym);
+                                _fp.Payment(getPayType(payment.Type), OptionChange.With_Change, paym, null);
                                 break;
                             case "rQ":
                             case "RQ":
@@ -295,7 +295,7 @@ namespace LANTEZALabFPRwin
                                 var raPo = RaPoCmd(textLines[i], cmdName);
                                 var rapPr = raPo.DecPoint == "2" ? str2dec(raPo.Price) / 100 : str2dec(raPo.Price);
                                 // A "-" type makes the amount negative; otherwise it is positive.
-                                _fp.ReceivedOnAccount_PaidOut(str2dec(Operator.OpNumber), Operator.OpPass, OptionPayType.Cash, raPo.Type == "-" ? rapPr * -1 : rapPr, OptionPrintAvailability.Yes, raPo.Text);
+                                _fp.ReceivedOnAccount_PaidOut(str2dec(Operator.OpNumber), Operator.OpPass, OptionPayType.Cash, raPo.Type == "-" ? rapPr * -1 : rapPr, OptionPrintAvailability.Yes, raPo.Name);
                                 lastReceptNumber = _fp.ReadLastReceiptNum();
                                 // The cash in/out command ends translation, so any lines after it
                                 // are ignored.
