@@ -469,7 +469,7 @@ namespace LorleVo
                     StartInfo = new ProcessStartInfo
                     {
                         FileName = fprwinPath,
-                        Arguments = $"{$"{watcher.Path + "\\" + e.Name}".Replace(' ', '%')} {" 0 "} {watcher.ComPort} {enc}",
+                        Arguments = $"{e.FullPath.Replace(' ', '%')} {" 0 "} {watcher.ComPort} {enc}",
                         UseShellExecute = false,
                         CreateNoWindow = true,
                         WindowStyle = ProcessWindowStyle.Hidden,
@@ -608,10 +608,10 @@ namespace LorleVo
 
         void HideToTray()
         {
+            ShowInTaskbar = false;
             Hide();
 
             notifyIcon.Visible = true;
-            ShowInTaskbar = false;
 
             ShowBaloonTip();
         }
@@ -679,7 +679,8 @@ namespace LorleVo
             // When any row was active at start-up, the window goes straight to the tray.
             if(pathsAndComs.Any(w=>w.Active))
             {
-                HideToTray();
+                // Hidden once Load is over, since the form is shown after this handler returns.
+                BeginInvoke(new MethodInvoker(HideToTray));
             }
         }
 
