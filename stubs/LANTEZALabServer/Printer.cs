@@ -46,7 +46,8 @@ namespace LANTEZALabServer
                     var amount = Math.Round(price * quantity, 2);
                     var discAdd = number(args, "DiscAddV") + Math.Round(amount * number(args, "DiscAddP") / 100, 2);
                     total += amount + discAdd;
-                    print(arg(args, "NamePLU").Trim() + "  " + text(quantity) + " x " + text(price) + " = " + text(amount));
+                    print(arg(args, "NamePLU").Trim() + "  " + text(quantity) + " x " + text(price) + " = " + text(amount)
+                        + (args.ContainsKey("OptionVATClass") ? "  " + args["OptionVATClass"] : "") + (args.ContainsKey("DepNum") ? "  DEP " + args["DepNum"] : ""));
                     if (discAdd != 0)
                         print((discAdd < 0 ? "  DISCOUNT " : "  SURCHARGE ") + text(discAdd));
                     break;
