@@ -88,7 +88,7 @@ public class FprwinJobs : OnTheStandIn
         Assert.Equal(0, good.Code);
         Assert.Equal(new[] { "FISCAL RECEIPT  COM5  OPERATOR 1", "Bread  2.00 x 1.50 = 3.00  VAT_Class_1  DEP 1",
             "Milk  1.00 x 2.50 = 2.50  VAT_Class_2", "  DISCOUNT -0.50", "Thank you", "Payment_0 5.00", "TOTAL 5.00",
-            "CHANGE 0.00", "No. 1" }, File.ReadAllLines(Path.Combine(dir, "journal.txt")).Skip(1));
+            "CHANGE 0.00", "No. 1" }, File.ReadAllLines(Path.Combine(dir, "journal.txt")));
         Assert.Equal(1, bad.Code);
         Assert.Contains("Invalid start of file", bad.Output);
     }

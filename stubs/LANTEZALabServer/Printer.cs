@@ -33,8 +33,7 @@ namespace LANTEZALabServer
                         : arg(args, "OptionReceiptFormat") == "Detailed" ? Receipt.Detailed : Receipt.Fiscal;
                     total = paid = 0;
                     printed.Clear();
-                    print("----------------------------------------",
-                        (open == Receipt.NonFiscal ? "NON-FISCAL RECEIPT" : open == Receipt.Detailed ? "FISCAL RECEIPT (DETAILED)" : "FISCAL RECEIPT")
+                    print((open == Receipt.NonFiscal ? "NON-FISCAL RECEIPT" : open == Receipt.Detailed ? "FISCAL RECEIPT (DETAILED)" : "FISCAL RECEIPT")
                         + "  " + Port + "  OPERATOR " + arg(args, "OperNum"));
                     break;
                 case "SellPLUwithSpecifiedVATfromDep":
@@ -83,7 +82,7 @@ namespace LANTEZALabServer
                 case "ReceivedOnAccount_PaidOut":
                     var sum = number(args, "Amount");
                     printed.Clear();
-                    print("----------------------------------------", (sum > 0 ? "CASH IN" : "CASH OUT") + "  " + Port + "  OPERATOR " + arg(args, "OperNum"),
+                    print((sum > 0 ? "CASH IN" : "CASH OUT") + "  " + Port + "  OPERATOR " + arg(args, "OperNum"),
                         arg(args, "Text").Trim() + "  " + text(Math.Abs(sum)), "No. " + (lastNumber() + 1));
                     lastReceipt = printed.ToList();
                     break;
