@@ -21,13 +21,13 @@ public abstract class OnTheStandIn : IDisposable
     {
         var fp = new FP();
         fp.SetDllMode();
-        fp.ServerSendGETRequest("settings(com=COM5)");
         return fp;
     }
 
     protected OnTheStandIn()
     {
         Environment.CurrentDirectory = dir;
+        fp.ServerSendGETRequest("settings(com=COM5)");
         Operator.OpNumber = "1";
         Operator.OpPass = "0000";
     }

@@ -23,7 +23,8 @@ namespace LansaNex
         /// </summary>
         public void SetDllMode()
         {
-            var server = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LANTEZALabServer.exe")).GetType("LANTEZALabServer.DllMode", true);
+            var dir = Path.GetDirectoryName(typeof(FPcore).Assembly.Location);
+            var server = Assembly.LoadFrom(Path.Combine(dir, "LANTEZALabServer.exe")).GetType("LANTEZALabServer.DllMode", true);
             getRequest = server.GetMethod("SendGETRequest");
             rawRequest = server.GetMethod("SendRAWRequest");
         }
