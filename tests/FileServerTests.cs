@@ -71,11 +71,27 @@ public abstract class FileServerTest
         Run.Call(dialog, "ButtonOK_Click");
     }
 
-    protected static void Select(FileServerDlg dlg, int row)
+    /// <summary>
+    /// The window, shown, with folder a on COM5 and b on COM6.
+    /// </summary>
+    protected FileServerDlg WithTwoRows()
+    {
+        var dlg = new FileServerDlg();
+        dlg.Show();
+        Add(dlg, a, "COM5");
+        Add(dlg, b, "COM6");
+        return dlg;
+    }
+
+    /// <summary>
+    /// Start on the row, selected in the grid.
+    /// </summary>
+    protected static void Start(FileServerDlg dlg, int row)
     {
         var grid = Control<DataGridView>(dlg, "pathsDgv");
         grid.CurrentCell = grid.Rows[row].Cells[0];
         grid.Rows[row].Selected = true;
+        Run.Call(dlg, "buttonStartServer_Click");
     }
 }
 
@@ -84,13 +100,9 @@ public class FileServerJobs : FileServerTest
     [Fact]
     public void Paths_AddEditAndDelete_StoppingAnActiveRowFirst()
     {
-        using (var dlg = new FileServerDlg())
+        using (var dlg = WithTwoRows())
         {
-            dlg.Show();
-            Add(dlg, a, "COM5");
-            Add(dlg, b, "COM6");
-            Select(dlg, 0);
-            Run.Call(dlg, "buttonStartServer_Click");
+            Start(dlg, 0);
             var started = FileServerDlg.pathsAndComs[0];
 
             Edit(dlg, b + "x", "COM7");
@@ -99,8 +111,7 @@ public class FileServerJobs : FileServerTest
             Assert.False(started.Watcher.EnableRaisingEvents);
             Assert.Equal(new[] { "COM7 " + b + "x", "COM6 " + b }, FileServerDlg.pathsAndComs.Select(r => r.COM + " " + r.Path));
 
-            Select(dlg, 1);
-            Run.Call(dlg, "buttonStartServer_Click");
+            Start(dlg, 1);
             var deleted = FileServerDlg.pathsAndComs[1];
             Run.Call(dlg, "buttonDelete_Click");
 
@@ -169,13 +180,9 @@ public class FileServerJobs : FileServerTest
     public void Settings_AreSaved_AndTheNextStartRestartsTheActiveRow_InTheTray()
     {
         var log = Path.Combine(a, "server.log");
-        using (var dlg = new FileServerDlg())
+        using (var dlg = WithTwoRows())
         {
-            dlg.Show();
-            Add(dlg, a, "COM5");
-            Add(dlg, b, "COM6");
-            Select(dlg, 1);
-            Run.Call(dlg, "buttonStartServer_Click");
+            Start(dlg, 1);
             Control<CheckBox>(dlg, "showNotificationsChk").Checked = true;
             Control<CheckBox>(dlg, "useLogChk").Checked = true;
             Run.SetField(dlg, "logFilePath", log);
@@ -274,15 +281,10 @@ public class FileServerRules : FileServerTest
     [Fact]
     public void OneRowScansAtATime_StopAndRestart_AndTheLogIsColoured()
     {
-        using (var dlg = new FileServerDlg())
+        using (var dlg = WithTwoRows())
         {
-            dlg.Show();
-            Add(dlg, a, "COM5");
-            Add(dlg, b, "COM6");
-            Select(dlg, 0);
-            Run.Call(dlg, "buttonStartServer_Click");
-            Select(dlg, 1);
-            Run.Call(dlg, "buttonStartServer_Click");
+            Start(dlg, 0);
+            Start(dlg, 1);
 
             Assert.Equal(new[] { false, true }, FileServerDlg.pathsAndComs.Select(r => r.Active));
             Assert.True(Directory.Exists(Path.Combine(a, "done")) && Directory.Exists(Path.Combine(a, "error")));
