@@ -14,7 +14,7 @@ public string devs;
 /// devs comes from Defs.xml beside the program.
 /// </summary>
 public FP() {
-    devs = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(FP).Assembly.Location), "Defs.xml"));
+    devs = File.ReadAllText(Path.Combine(folder, "Defs.xml"));
 }
 
 /// <summary>

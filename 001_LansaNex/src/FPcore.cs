@@ -14,6 +14,10 @@ namespace LansaNex
     public class FPcore
     {
         private const string dateFormat = "dd-MM-yyyy HH:mm:ss";
+        /// <summary>
+        /// The program's own folder, where Defs.xml and the printer server lie.
+        /// </summary>
+        protected static readonly string folder = Path.GetDirectoryName(typeof(FPcore).Assembly.Location);
         private MethodInfo getRequest;
         private MethodInfo rawRequest;
 
@@ -23,8 +27,7 @@ namespace LansaNex
         /// </summary>
         public void SetDllMode()
         {
-            var dir = Path.GetDirectoryName(typeof(FPcore).Assembly.Location);
-            var server = Assembly.LoadFrom(Path.Combine(dir, "LANTEZALabServer.exe")).GetType("LANTEZALabServer.DllMode", true);
+            var server = Assembly.LoadFrom(Path.Combine(folder, "LANTEZALabServer.exe")).GetType("LANTEZALabServer.DllMode", true);
             getRequest = server.GetMethod("SendGETRequest");
             rawRequest = server.GetMethod("SendRAWRequest");
         }

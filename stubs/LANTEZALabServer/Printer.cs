@@ -95,9 +95,8 @@ namespace LANTEZALabServer
                 case "ReadDateTime":
                     return Answer("DateTime", DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                 case "PrintLastReceiptDuplicate":
-                    var copy = lastReceipt.ToList();
                     print("DUPLICATE");
-                    print(copy.ToArray());
+                    print(lastReceipt.ToArray());
                     break;
                 default:
                     print(command + string.Concat(args.Select(a => " " + a.Key + "=" + a.Value)));

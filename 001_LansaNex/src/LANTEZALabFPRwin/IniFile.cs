@@ -24,7 +24,7 @@ namespace LANTEZALabFPRwin
         /// </summary>
         public static string Read(string key, string section)
         {
-            return find(readLines(lastPath), key, section, out int line) ?? "";
+            return find(readLines(lastPath), key, section, out _) ?? "";
         }
 
         public static string[] GetSectionNames()
@@ -34,7 +34,7 @@ namespace LANTEZALabFPRwin
 
         public bool KeyExists(string key, string section)
         {
-            return find(readLines(path), key, section, out int line) != null;
+            return find(readLines(path), key, section, out _) != null;
         }
 
         /// <summary>
