@@ -238,24 +238,28 @@ public class FileServerJobs : FileServerTest
             var tray = Run.Field<NotifyIcon>(dlg, "notifyIcon");
             dlg.Show();
             Add(dlg, a, "COM5");
+            Start(dlg, 0);
 
             Run.Call(dlg, "buttonHide_Click");
+            Application.DoEvents();
             Assert.False(dlg.Visible);
             Assert.True(tray.Visible);
             Run.Call(dlg, "notifyIcon_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+            Application.DoEvents();
             Assert.True(dlg.Visible);
             Run.Call(dlg, "buttonHide_Click");
             tray.ContextMenu.MenuItems[0].PerformClick();
+            Application.DoEvents();
             Assert.True(dlg.Visible);
 
-            Assert.Equal("Are you sure to exit LANTEZA File Server?", Run.Answer(() => Run.Call(dlg, "buttonExit_Click"), DialogResult.No));
+            Assert.Equal("Are you sure to exit LANTEZA File Server and stop scanning?", Run.Answer(() => Run.Call(dlg, "buttonExit_Click"), DialogResult.No));
             Run.Answer(() => dlg.Close(), DialogResult.No);
             Assert.True(dlg.Visible);
 
             Run.Answer(() => tray.ContextMenu.MenuItems[1].PerformClick(), DialogResult.Yes);
             Assert.False(tray.Visible);
             Assert.True(dlg.IsDisposed || !dlg.Visible);
-            Assert.Equal(new[] { "COM5;" + a + ";0" }, Settings.Default.SavedPaths.Cast<string>());
+            Assert.Equal(new[] { "COM5;" + a + ";1" }, Settings.Default.SavedPaths.Cast<string>());
         }
     }
 }

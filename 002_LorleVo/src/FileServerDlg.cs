@@ -676,6 +676,8 @@ namespace LorleVo
 
         private void FileServerDlg_Load(object sender, EventArgs e)
         {
+            // Start-up only: Mono raises Load again each time ShowInTaskbar re-creates the window.
+            Load -= FileServerDlg_Load;
             // When any row was active at start-up, the window goes straight to the tray.
             if(pathsAndComs.Any(w=>w.Active))
             {
