@@ -111,6 +111,12 @@ public class FileServerJobs : FileServerTest
             Assert.False(started.Watcher.EnableRaisingEvents);
             Assert.Equal(new[] { "COM7 " + b + "x", "COM6 " + b }, FileServerDlg.pathsAndComs.Select(r => r.COM + " " + r.Path));
 
+            // OK with the port left as it was: the row's port is not plugged in here, so none is chosen for it.
+            string asked = null;
+            Run.Modal(() => Run.Call(dlg, "buttonEdit_Click"), f => { asked = Run.Answer(() => Run.Call(f, "ButtonOK_Click")); f.DialogResult = DialogResult.Cancel; });
+            Assert.Equal("Please select COM port.", asked);
+            Assert.Equal(new[] { "COM7", "COM6" }, FileServerDlg.pathsAndComs.Select(r => r.COM));
+
             Start(dlg, 1);
             var deleted = FileServerDlg.pathsAndComs[1];
             Run.Call(dlg, "buttonDelete_Click");
@@ -228,6 +234,13 @@ public class FileServerJobs : FileServerTest
         Settings.Default.Reload();
         using (var dlg = new FileServerDlg())
             Assert.Equal(new[] { a }, FileServerDlg.pathsAndComs.Select(r => r.Path));
+
+        // An old helper ini with no "oem" key keeps the encoding, and the import is still done once.
+        File.WriteAllText(Path.Combine(store, "fprwin.ini"), "[main]\n");
+        Settings.Default.OldFPRServerSettingImported = false;
+        using (var dlg = new FileServerDlg())
+            Assert.Equal(0, Control<ComboBox>(dlg, "cbxEncoding").SelectedIndex);
+        Assert.True(Settings.Default.OldFPRServerSettingImported);
     }
 
     [Fact]
@@ -301,7 +314,7 @@ public class FileServerRules : FileServerTest
 
             var log = Control<RichTextBox>(dlg, "logTxt");
             Assert.Equal(new[] { "(COM5): Scanning started...", "(COM5): Scanning stopped!", "(COM6): Scanning started...",
-                "(COM6): Scanning stopped!", "(COM6): Scanning stopped!", "(COM6): Scanning started..." }, log.Lines.Where(l => l.Length > 0).Select(l => l.Substring(l.IndexOf(']') + 2)));
+                "(COM6): Scanning stopped!", "(COM6): Scanning started..." }, log.Lines.Where(l => l.Length > 0).Select(l => l.Substring(l.IndexOf(']') + 2)));
             log.Select(log.Text.IndexOf("Scanning started"), 5);
             Assert.Equal(Color.RoyalBlue.ToArgb(), log.SelectionColor.ToArgb());
         }

@@ -50,11 +50,12 @@ public class FprTransRules : OnTheStandIn
         Print("KARAT", "Rd5",
             Sale("Rp", "Bread", 300, 1000, 1, "01"), "+0000002021",
             Sale("Rp", "Bread", 150, 1000, 1, "01", storno: true), "-0000001021",
+            Sale("*", "Milk", 100, 1000, 2, "00", storno: true),
             "END KARAT");
 
         Assert.Equal(new[] { "Bread  1.00 x 3.00 = 3.00  VAT_Class_1  DEP 1", "  SURCHARGE 0.20",
-            "Bread  1.00 x -1.50 = -1.50  VAT_Class_1  DEP 1", "  DISCOUNT -0.10" }, Lines.Skip(1).Take(4));
-        Assert.Contains("TOTAL 1.60", Lines);
+            "Bread  1.00 x -1.50 = -1.50  VAT_Class_1  DEP 1", "  DISCOUNT -0.10", "Milk  1.00 x -1.00 = -1.00  VAT_Class_2" }, Lines.Skip(1).Take(5));
+        Assert.Contains("TOTAL 0.60", Lines);
     }
 
     [Fact]

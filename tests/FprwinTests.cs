@@ -47,8 +47,8 @@ public abstract class OnTheStandIn : IDisposable
     }
 
     /// <summary>
-    /// A sale line: "*" or "Rp", 24 name, 8 price in cents, "2", 9 quantity in thousandths, VAT,
-    /// 2 department, and for "Rp" a group or the storno "-".
+    /// A sale line: "*" or "Rp", 24 name, the storno "-" if any, 8 price in cents, "2", 9 quantity
+    /// in thousandths, VAT, 2 department, and a group on an "Rp" line that is no storno.
     /// </summary>
     protected static string Sale(string cmd, string name, int cents, int thousandths, int vat, string dep, bool storno = false)
     {

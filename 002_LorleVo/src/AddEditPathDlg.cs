@@ -13,6 +13,7 @@ namespace LorleVo
 	{
 		public FolderPath folderPath { get; set; }
 		string inputPath = null;
+		string editPath = null;
 		string COMname = null;
 		bool isEdit = false;
 
@@ -36,9 +37,10 @@ namespace LorleVo
 		{
 			COMname = com;
 			// Edit mode: the path is known before any folder is picked, so OK needs no new
-			// selection. COMname is stored, but the combo box still selects the last port, not
-			// this one.
-			inputPath = inputTxt.Text = path;
+			// selection. The combo box selects the entry's own port, or none when it is not
+			// plugged in, so that OK then asks for one.
+			comCbx.SelectedIndex = comCbx.Items.IndexOf(com);
+			inputPath = inputTxt.Text = editPath = path;
 			isEdit = true;
 		}
 
@@ -64,10 +66,10 @@ namespace LorleVo
 
 		private void buttonSelectPath_Click(object sender, EventArgs e)
 		{
-			FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog()
+			using (FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog()
 			{
 				ShowNewFolderButton = true
-			};
+			})
 			if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
 			{
 				inputPath = inputTxt.Text = folderBrowserDialog.SelectedPath;
@@ -82,9 +84,9 @@ namespace LorleVo
 				return;
 			}
 
-			// The duplicate check runs only when adding, so editing an entry can keep its own
-			// path. It compares exact strings, so the same folder written differently passes.
-			if (!isEdit && FileServerDlg.pathsAndComs.Any(pc => pc.Path == inputPath))
+			// When editing, the entry's own path passes the duplicate check, so it can be kept.
+			// It compares exact strings, so the same folder written differently passes.
+			if ((!isEdit || inputPath != editPath) && FileServerDlg.pathsAndComs.Any(pc => pc.Path == inputPath))
 			{
 				MessageBox.Show("This path allready exits");
 				return;

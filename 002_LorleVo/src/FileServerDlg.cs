@@ -98,8 +98,9 @@ namespace LorleVo
                 if (File.Exists(oemFprwinFile))
                 {
                     new IniFile(oemFprwinFile);
-                    // int.Parse throws if the "oem" key is missing or not numeric.
-                    Settings.Default.Encoding = int.Parse(IniFile.Read("oem", "main"));
+                    // A missing or non-numeric "oem" key keeps the current encoding.
+                    if (int.TryParse(IniFile.Read("oem", "main"), out int oem))
+                        Settings.Default.Encoding = oem;
 
                     string cFileLog = IniFile.Read("file", "log");
 
@@ -298,11 +299,13 @@ namespace LorleVo
         {
             if (selectedRow != null)
             {
-                if (selectedRow.Watcher != null)
+                // A watcher already stopped is disposed, so only a running one is stopped here.
+                if (selectedRow.Watcher?.EnableRaisingEvents == true)
                 {
                     selectedRow.Watcher.EnableRaisingEvents = false;
-                    selectedRow.Watcher.Changed -= fileSystemWatcher_Created;
+                    selectedRow.Watcher.Created -= fileSystemWatcher_Created;
                     writeLogLine(MsgType.Info, "COM" + selectedRow.Watcher.ComPort, "Scanning stopped!");
+                    selectedRow.Watcher.Dispose();
                 }
 
                 selectedRow.Active = false;
@@ -313,11 +316,12 @@ namespace LorleVo
 
         private void fwatcherStop(FolderPath fPath)
         {
-            if (fPath.Watcher != null)
+            if (fPath.Watcher?.EnableRaisingEvents == true)
             {
                 fPath.Watcher.EnableRaisingEvents = false;
-                fPath.Watcher.Changed -= fileSystemWatcher_Created;
+                fPath.Watcher.Created -= fileSystemWatcher_Created;
                 writeLogLine(MsgType.Info, "COM" + fPath.Watcher.ComPort, "Scanning stopped!");
+                fPath.Watcher.Dispose();
             }
 
             fPath.Active = false;
@@ -432,7 +436,7 @@ namespace LorleVo
         {
             // Invoke blocks the calling watcher thread until the UI thread has appended and
             // repainted the log. This keeps log lines in the order the events produced them.
-            inv = new MethodInvoker(delegate
+            MethodInvoker inv = new MethodInvoker(delegate
             {
                 writeLogLine(type, com, message);
                 logTxt.Refresh();
@@ -480,9 +484,9 @@ namespace LorleVo
                 };
 
                 proc.Start();
-                proc.StandardError.ReadToEnd();
+                proc.StandardError.ReadToEndAsync();
                 // The helper's standard output is used as the error text. Standard error is read
-                // and discarded.
+                // in the background and discarded, so neither pipe fills up while the other is read.
                 string errMsg = proc.StandardOutput.ReadToEnd();
                 proc.WaitForExit();
 
@@ -503,6 +507,7 @@ namespace LorleVo
 
                     moveFile(e.FullPath, true);
                 }
+                proc.Dispose();
             }
             catch (Exception ex)
             {
@@ -561,6 +566,7 @@ namespace LorleVo
                 // The row is stopped before editing, so the watcher never keeps the old path or
                 // port. The replacement entry starts inactive.
                 fwatcherStop(fPath);
+                disableEnableRunningButtons(fPath.Active);
 
                 AddEditPathDlg editPth = new AddEditPathDlg(fPath.COM, fPath.Path);
                 editPth.ShowDialog();

@@ -264,7 +264,8 @@ namespace LANTEZALabFPRwin
                             case "T":
                                 var total = GetTotalCmd(textLines[i], cmdName);
                                 var sum = new decimal();
-                                // In a non-fiscal receipt no subtotal is read, so sum stays 0.
+                                // In a non-fiscal receipt no subtotal is read, so sum stays 0,
+                                // and the receipt is left for END to close.
                                 if (!openNonFiscal)
                                     sum = _fp.Subtotal(OptionPrinting.No, OptionDisplay.No, null, null);
                                 // total is never null here, because GetTotalCmd throws rather than
@@ -273,7 +274,7 @@ namespace LANTEZALabFPRwin
                                 {
                                     _fp.PayExactSum(getPayType(total.Number));
                                 }
-                                else if (sum == 0)
+                                else if (sum == 0 && !openNonFiscal)
                                 {
                                     fp.CloseReceipt();   
                                 }
@@ -497,7 +498,7 @@ namespace LANTEZALabFPRwin
                         if (s.Vat != "0" && element.isArgName("OptionVATClass"))
                         {
                             var intVal = Convert.ToInt32(s.Vat);
-                            var value = (intVal <= 0 || intVal <= 6) ? intVal : (int)OptionVATClass.VAT_Class_0;
+                            var value = (intVal >= 0 && intVal <= 7) ? (int)OptionVATClass.VAT_Class_0 + intVal : (int)OptionVATClass.VAT_Class_0;
                             
                             element.SetAttributeValue("Value", (OptionVATClass)value);
                         }
@@ -637,7 +638,7 @@ namespace LANTEZALabFPRwin
         /// <summary>
         /// Fixed layout after the command: 24 name, 8 price, 1 decimal flag, 9 quantity, 1 VAT, 2
         /// department. "Rp" adds 1 group character. For "*" that makes 1+24+8+1+9+1+2 = 46
-        /// characters, and the length must match exactly.
+        /// characters, and the length must match exactly; a storno marker adds one more.
         /// </summary>
         private static Cmd GetSaleCmd(string line, string cmdName)
         {
@@ -645,8 +646,11 @@ namespace LANTEZALabFPRwin
             {
                 var delimiters_SaleCmd = new[] { cmdName.Length, _nameLenght, _priceLenght, 1, _qtyLenght, 1, 2, cmdName == "Rp" ? 1 : 0 };
                 var fullLength = delimiters_SaleCmd.Sum();
+                // A storno marker after the name adds one character; an "Rp" storno may then
+                // leave out its group.
+                var storno = line.Length > fullLength && line[cmdName.Length + _nameLenght] == '-';
 
-                if (fullLength != line.Length)
+                if (fullLength + (storno ? 1 : 0) != line.Length)
                 {
                     throw new Exception("Incorrect Command length" + "\"" + line + "\"");
                 }

@@ -56,8 +56,7 @@ namespace LANTEZALabFPRwin
 
             ifile = new IniFile(path);
 
-            // Driver setup failures are only printed, and startup goes on, so fp may be null or
-            // half set up after this block.
+            // A driver setup failure is printed and ends the program with exit code 1.
             try
             {
                 
@@ -80,6 +79,7 @@ namespace LANTEZALabFPRwin
             {
 
                 Console.WriteLine(e.Message);
+                return 1;
             }
 
             // Must run before any request, since commands read the operator number and password.
