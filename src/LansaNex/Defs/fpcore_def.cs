@@ -97,7 +97,7 @@ public enum OptionStorageReport { DISC = 0, FD = 1,  }
 /// The member names are wire names. Renaming one changes the value text sent by the custom EJ reads
 /// if Do sends enum names.
 /// </summary>
-public enum OptionCSVformat { HTML_WKHTMLTOPDF = 0, CommaDelimited = 1, TabulatedandPipeSeparated = 2, ThousandsSeparatorUsed_130786c = 3,  }
+public enum OptionCSVformat { HTML_WKHTMLTOPDF = 0, CommaDelimited = 1, TabulatedandPipeSeparated = 2, ThousandsSeparatorUsed = 3,  }
 
 /// <summary>
 /// This is used by the non-custom EJ reads. The custom reads take OptionStorageReport and
