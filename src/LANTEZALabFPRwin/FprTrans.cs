@@ -263,7 +263,7 @@ namespace LANTEZALabFPRwin
                                 break;
                             case "T":
                                 var total = GetTotalCmd(textLines[i], cmdName);
-                                var sum = new decimal();
+                                decimal sum = 0;
                                 // In a non-fiscal receipt no subtotal is read, so sum stays 0,
                                 // and the receipt is left for END to close.
                                 if (!openNonFiscal)
@@ -497,10 +497,7 @@ namespace LANTEZALabFPRwin
                         }
                         if (s.Vat != "0" && element.isArgName("OptionVATClass"))
                         {
-                            var intVal = Convert.ToInt32(s.Vat);
-                            var value = (intVal >= 0 && intVal <= 7) ? (int)OptionVATClass.VAT_Class_0 + intVal : (int)OptionVATClass.VAT_Class_0;
-                            
-                            element.SetAttributeValue("Value", (OptionVATClass)value);
+                            element.SetAttributeValue("Value", getVATbyNum(s.Vat));
                         }
                         if (s.Dep != "00" && element.isArgName("DepNo"))
                         {
@@ -726,7 +723,7 @@ namespace LANTEZALabFPRwin
         private static invCmd GetInvCmd(string line, string cmdName)
         {
             // If the buffer already holds an OpenFiscReceipt command, the first such command is
-            // cut out, because the invoice document opens its own receipt. The 12 skipped
+            // cut out, because the sale document opens its own receipt. The 12 skipped
             // characters are the 10 of "</Command>" plus the 2 of the "\r\n" appended after each
             // command.
             if (strb.ToString().Contains("OpenFiscReceipt"))
@@ -905,7 +902,7 @@ namespace LANTEZALabFPRwin
             {
                 // Templates are read from an "xml" folder under the current working directory, not
                 // the program folder.
-                var xmlPath = string.Format(Environment.CurrentDirectory+"\\xml\\");
+                var xmlPath = Environment.CurrentDirectory + "\\xml\\";
 
                 dict = new Dictionary<string, XElement>();
 
@@ -957,9 +954,8 @@ namespace LANTEZALabFPRwin
                         var str1 = fields[0].Substring(pos);
                         if (string.IsNullOrEmpty(str1)) return;
                         pos = fields[1].IndexOf("=", StringComparison.Ordinal) + 1;
-                        var str2 = fields[1].Substring(pos);
 
-                        Operator.OpPass = str2;
+                        Operator.OpPass = fields[1].Substring(pos);
                     }
                 }
             }

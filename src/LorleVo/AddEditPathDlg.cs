@@ -98,7 +98,7 @@ namespace LorleVo
 			}
 			// The entry is built only after all three checks pass; folderPath stays null on
 			// cancel.
-			folderPath = new FolderPath() { Path = inputPath, COM = ((string)comCbx.SelectedItem).ToString() };
+			folderPath = new FolderPath() { Path = inputPath, COM = (string)comCbx.SelectedItem };
 			DialogResult = DialogResult.OK;
 		}
 
