@@ -293,7 +293,7 @@ namespace LANTEZALabFPRwin
                                 break;
                             case "RI": //Received on account_Paid out
                             case "I":
-                                var raPo = RaPoCmd(textLines[i], cmdName);
+                                var raPo = GetRaPoCmd(textLines[i], cmdName);
                                 var rapPr = raPo.DecPoint == "2" ? str2dec(raPo.Price) / 100 : str2dec(raPo.Price);
                                 // A "-" type makes the amount negative; otherwise it is positive.
                                 _fp.ReceivedOnAccount_PaidOut(str2dec(Operator.OpNumber), Operator.OpPass, OptionPayType.Cash, raPo.Type == "-" ? rapPr * -1 : rapPr, OptionPrintAvailability.Yes, raPo.Name);
@@ -723,45 +723,45 @@ namespace LANTEZALabFPRwin
         private static invCmd GetInvCmd(string line, string cmdName)
         {
             // If the buffer already holds an OpenFiscReceipt command, the first such command is
-            // cut out, because the sale document opens its own receipt. The 12 skipped
+            // cut out, because the invoice document opens its own receipt. The 12 skipped
             // characters are the 10 of "</Command>" plus the 2 of the "\r\n" appended after each
             // command.
             if (strb.ToString().Contains("OpenFiscReceipt"))
             {
-                var ff = strb.ToString();
-                var startC = ff.IndexOf("<Command Name=\"OpenFiscReceipt\">");
-                var fstEnd = ff.IndexOf("</Command>");
-                strb = new StringBuilder(ff.Substring(0, startC) + ff.Substring(fstEnd + 12));
+                var commands = strb.ToString();
+                var startC = commands.IndexOf("<Command Name=\"OpenFiscReceipt\">");
+                var fstEnd = commands.IndexOf("</Command>");
+                strb = new StringBuilder(commands.Substring(0, startC) + commands.Substring(fstEnd + 12));
             }
 
             // Invoice layout: 1 type, 15 customer VAT number, 30 recipient, four free fields of
             // 20, and 30 address. The length must match exactly.
-            var delimiters_SaleCmd = new[] { cmdName.Length, 1, 15, 30, 20, 20, 20, 20, 30 };
-            if (delimiters_SaleCmd.Sum() != line.Length)
+            var delimiters_InvCmd = new[] { cmdName.Length, 1, 15, 30, 20, 20, 20, 20, 30 };
+            if (delimiters_InvCmd.Sum() != line.Length)
             {
                 throw new FPRwinTransException(ErrorType.ClientFprWinTranslationError, "Incorrect Command length\n" + "\"" + line + "\"");
             }
             try
             {
-                var sale = new invCmd { CMD = cmdName };
+                var invoice = new invCmd { CMD = cmdName };
                 var dataLine = line.Substring(cmdName.Length);
-                sale.Type = dataLine.Substring(0, delimiters_SaleCmd[1]);
-                dataLine = dataLine.Substring(delimiters_SaleCmd[1]);
-                sale.CustomerVATNo = dataLine.Substring(0, delimiters_SaleCmd[2]);
-                dataLine = dataLine.Substring(delimiters_SaleCmd[2]);
-                sale.Beneficient = dataLine.Substring(0, delimiters_SaleCmd[3]);
-                dataLine = dataLine.Substring(delimiters_SaleCmd[3]);
-                sale.InvFree1 = dataLine.Substring(0, delimiters_SaleCmd[4]);
-                dataLine = dataLine.Substring(delimiters_SaleCmd[4]);
-                sale.InvFree2 = dataLine.Substring(0, delimiters_SaleCmd[5]);
-                dataLine = dataLine.Substring(delimiters_SaleCmd[5]);
-                sale.InvFree3 = dataLine.Substring(0, delimiters_SaleCmd[6]);
-                dataLine = dataLine.Substring(delimiters_SaleCmd[6]);
-                sale.InvFree4 = dataLine.Substring(0, delimiters_SaleCmd[7]);
-                dataLine = dataLine.Substring(delimiters_SaleCmd[7]);
-                sale.Address = dataLine.Substring(0, delimiters_SaleCmd[8]);
+                invoice.Type = dataLine.Substring(0, delimiters_InvCmd[1]);
+                dataLine = dataLine.Substring(delimiters_InvCmd[1]);
+                invoice.CustomerVATNo = dataLine.Substring(0, delimiters_InvCmd[2]);
+                dataLine = dataLine.Substring(delimiters_InvCmd[2]);
+                invoice.Beneficient = dataLine.Substring(0, delimiters_InvCmd[3]);
+                dataLine = dataLine.Substring(delimiters_InvCmd[3]);
+                invoice.InvFree1 = dataLine.Substring(0, delimiters_InvCmd[4]);
+                dataLine = dataLine.Substring(delimiters_InvCmd[4]);
+                invoice.InvFree2 = dataLine.Substring(0, delimiters_InvCmd[5]);
+                dataLine = dataLine.Substring(delimiters_InvCmd[5]);
+                invoice.InvFree3 = dataLine.Substring(0, delimiters_InvCmd[6]);
+                dataLine = dataLine.Substring(delimiters_InvCmd[6]);
+                invoice.InvFree4 = dataLine.Substring(0, delimiters_InvCmd[7]);
+                dataLine = dataLine.Substring(delimiters_InvCmd[7]);
+                invoice.Address = dataLine.Substring(0, delimiters_InvCmd[8]);
 
-                return sale;
+                return invoice;
             }
             catch (Exception e)
             {
@@ -866,7 +866,7 @@ namespace LANTEZALabFPRwin
         /// Layout: 1 type ("-" for out), 8 amount, 1 decimal flag, 6 text. The check requires one
         /// more character at the end, and longer lines are accepted.
         /// </summary>
-        private static Cmd RaPoCmd(string line, string cmdName)
+        private static Cmd GetRaPoCmd(string line, string cmdName)
         {
             var delimiters_RaPo = new[] { cmdName.Length, 1, 8, 1, 6, 1 };
             if (delimiters_RaPo.Sum() > line.Length)
